@@ -20,12 +20,12 @@ public class PersonnelMonitoringDomainSharedModule : AbpModule
 {
     public override void ConfigureServices(ServiceConfigurationContext context)
        {
-        base.Configure<AbpVirtualFileSystemOptions>(options =>
+        Configure<AbpVirtualFileSystemOptions>(options =>
         {
             options.FileSets.AddEmbedded<PersonnelMonitoringDomainSharedModule>("Zalvotia.Ics.PersonnelMonitoring");
         });
         
-        base.Configure<AbpLocalizationOptions>(options =>
+        Configure<AbpLocalizationOptions>(options =>
         {
             options.Resources
                 .Add<PersonnelMonitoringResource>("en")
@@ -33,7 +33,7 @@ public class PersonnelMonitoringDomainSharedModule : AbpModule
                 .AddVirtualJson("/Localization/PersonnelMonitoring");
         });
 
-        base.Configure<AbpExceptionLocalizationOptions>(options =>
+        Configure<AbpExceptionLocalizationOptions>(options =>
         {
             options.MapCodeNamespace("PersonnelMonitoring", typeof(PersonnelMonitoringResource));
         });
